@@ -1,0 +1,2 @@
+CREATE TABLE Empresa (CodEmpr INTEGER PRIMARY KEY, Nome TEXT);
+CREATE TABLE Usuario (CodUsuario INTEGER PRIMARY KEY, CodEmpr INTEGER, DataCadastro TEXT);
